@@ -4,8 +4,8 @@ using System.Linq;
 namespace Globales
 {
     /// <summary>
-    /// Fills three rows as a grid filler would and prints them as a grid with generated columns
-    /// shows them: each member by reflection, one cell a row, a null as an empty cell.
+    /// Fills three rows as a grid filler would and prints them the way a grid with generated
+    /// columns shows them: each member by reflection, one cell a row, a null as an empty cell.
     /// </summary>
     public static class Program
     {
